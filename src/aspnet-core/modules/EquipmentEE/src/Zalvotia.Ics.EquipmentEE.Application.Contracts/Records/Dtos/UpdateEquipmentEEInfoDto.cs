@@ -1,0 +1,15 @@
+using System;
+
+namespace Zalvotia.Ics.EquipmentEE.Records.Dtos;
+
+[Serializable]
+public class UpdateEquipmentEEInfoDto
+{
+    public string? SrcId { get; set; }
+    public string? Name { get; set; }
+    public string? Type { get; set; }
+    public string? Operation { get; set; }
+
+    public string? QrUrl { get; set; }
+    public string? QrJson { get; set; }
+}
