@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.EquipmentEE.Enums;
+
+public enum EquipmentEEDirection
+{
+    In,
+    Out
+}

@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.EquipmentEE.Localization;
+
+public class EquipmentEEResource
+{
+
+}

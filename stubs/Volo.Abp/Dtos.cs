@@ -1,0 +1,26 @@
+// Stands in for the ABP Framework (Volo.Abp.*): only the members that the module calls.
+using System.Collections.Generic;
+
+namespace Volo.Abp.Application.Dtos;
+
+public class EntityDto<TKey>
+{
+    public TKey Id { get; set; } = default!;
+}
+
+public class FullAuditedEntityDto<TKey> : EntityDto<TKey>
+{
+}
+
+public class PagedAndSortedResultRequestDto
+{
+    public int SkipCount { get; set; }
+    public int MaxResultCount { get; set; } = 10;
+    public string? Sorting { get; set; }
+}
+
+public class PagedResultDto<T>(long totalCount, IReadOnlyList<T> items)
+{
+    public long TotalCount { get; set; } = totalCount;
+    public IReadOnlyList<T> Items { get; set; } = items;
+}

@@ -1,0 +1,14 @@
+// Stands in for the ABP Framework (Volo.Abp.*): only the members that the module calls.
+using System;
+
+namespace Volo.Abp.Modularity;
+
+public abstract class AbpModule
+{
+}
+
+[AttributeUsage(AttributeTargets.Class)]
+public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
+{
+    public Type[] DependedTypes { get; } = dependedTypes;
+}
