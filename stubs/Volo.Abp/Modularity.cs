@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*): only the members that the module calls.
+// Stands in for the ABP Framework (Volo.Abp.*).
 using System;
 
 namespace Volo.Abp.Modularity;
@@ -10,5 +10,5 @@ public abstract class AbpModule
 [AttributeUsage(AttributeTargets.Class)]
 public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
 {
-    public Type[] DependedTypes { get; } = dependedTypes;
+    public Type[] DependedTypes => dependedTypes;
 }

@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*): only the members that the module calls.
+// Stands in for the ABP Framework (Volo.Abp.*).
 using System.Collections.Generic;
 using Volo.Abp.Localization;
 
@@ -11,45 +11,38 @@ public abstract class PermissionDefinitionProvider
 
 public interface IPermissionDefinitionContext
 {
-    PermissionGroupDefinition AddGroup(string name, LocalizableString? displayName = null);
+    PermissionGroupDefinition AddGroup(string name, LocalizableString displayName);
 }
 
 public class PermissionDefinitionContext : IPermissionDefinitionContext
 {
     public Dictionary<string, PermissionGroupDefinition> Groups { get; } = new();
 
-    public PermissionGroupDefinition AddGroup(string name, LocalizableString? displayName = null)
-    {
-        var group = new PermissionGroupDefinition(name, displayName);
-        Groups.Add(name, group);
-        return group;
-    }
+    public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName) => Groups[name] = new(name, displayName);
 }
 
-public class PermissionGroupDefinition(string name, LocalizableString? displayName)
+public class PermissionGroupDefinition(string name, LocalizableString displayName)
 {
-    public string Name { get; } = name;
-    public LocalizableString? DisplayName { get; } = displayName;
+    public string Name => name;
+    public LocalizableString DisplayName => displayName;
     public List<PermissionDefinition> Permissions { get; } = new();
 
-    public PermissionDefinition AddPermission(string name, LocalizableString? displayName = null)
+    public PermissionDefinition AddPermission(string name, LocalizableString displayName)
     {
-        var permission = new PermissionDefinition(name, displayName);
-        Permissions.Add(permission);
-        return permission;
+        Permissions.Add(new(name, displayName));
+        return Permissions[^1];
     }
 }
 
-public class PermissionDefinition(string name, LocalizableString? displayName)
+public class PermissionDefinition(string name, LocalizableString displayName)
 {
-    public string Name { get; } = name;
-    public LocalizableString? DisplayName { get; } = displayName;
+    public string Name => name;
+    public LocalizableString DisplayName => displayName;
     public List<PermissionDefinition> Children { get; } = new();
 
-    public PermissionDefinition AddChild(string name, LocalizableString? displayName = null)
+    public PermissionDefinition AddChild(string name, LocalizableString displayName)
     {
-        var child = new PermissionDefinition(name, displayName);
-        Children.Add(child);
-        return child;
+        Children.Add(new(name, displayName));
+        return Children[^1];
     }
 }

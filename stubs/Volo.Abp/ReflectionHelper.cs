@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*): only the members that the module calls.
+// Stands in for the ABP Framework (Volo.Abp.*).
 using System;
 using System.Linq;
 using System.Reflection;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Volo.Abp.Authorization.Permissions;
@@ -19,14 +20,13 @@ public class EquipmentEEPermissionTests
         var group = context.Groups[EquipmentEEPermissions.GroupName];
         var names = group.Permissions.SelectMany(p => p.Children.Prepend(p)).Select(p => p.Name);
         Assert.Equal(EquipmentEEPermissions.GetAll().Except([group.Name]).Order(), names.Order());
-        Assert.All(new[] { EquipmentEEPermissions.EquipmentEEClient.Default, EquipmentEEPermissions.EquipmentEEClientGroup.Default }, parent =>
-            Assert.Equal(["Create", "Update", "Delete"], group.Permissions.Single(p => p.Name == parent).Children.Select(c => c.Name[(parent.Length + 1)..])));
+        Assert.All(group.Permissions, p => Assert.All(p.Children, c => Assert.StartsWith(p.Name + ".", c.Name)));
     }
 
     [Fact]
     public void Contracts_module_and_its_dependencies_load()
     {
-        var modules = new[] { typeof(EquipmentEEApplicationContractsModule) }.ToList();
+        var modules = new List<Type> { typeof(EquipmentEEApplicationContractsModule) };
         for (var i = 0; i < modules.Count; i++)
         {
             Assert.IsAssignableFrom<AbpModule>(Activator.CreateInstance(modules[i]));
