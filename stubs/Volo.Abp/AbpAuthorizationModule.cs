@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*).
+// Stand-in for the ABP Framework.
 using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Authorization;

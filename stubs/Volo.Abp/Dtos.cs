@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*).
+// Stand-in for the ABP Framework.
 using System.Collections.Generic;
 
 namespace Volo.Abp.Application.Dtos;
@@ -21,6 +21,6 @@ public class PagedAndSortedResultRequestDto
 
 public class PagedResultDto<T>(long totalCount, IReadOnlyList<T> items)
 {
-    public long TotalCount { get; set; } = totalCount;
-    public IReadOnlyList<T> Items { get; set; } = items;
+    public long TotalCount => totalCount;
+    public IReadOnlyList<T> Items => items;
 }

@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*).
+// Stand-in for the ABP Framework.
 using System;
 
 namespace Volo.Abp.Modularity;
@@ -7,7 +7,6 @@ public abstract class AbpModule
 {
 }
 
-[AttributeUsage(AttributeTargets.Class)]
 public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
 {
     public Type[] DependedTypes => dependedTypes;

@@ -1,4 +1,4 @@
-// Stands in for the ABP Framework (Volo.Abp.*).
+// Stand-in for the ABP Framework.
 using System.Collections.Generic;
 using Volo.Abp.Localization;
 

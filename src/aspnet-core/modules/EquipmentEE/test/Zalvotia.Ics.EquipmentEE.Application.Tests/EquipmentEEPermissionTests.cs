@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Volo.Abp.Authorization.Permissions;
@@ -26,12 +25,8 @@ public class EquipmentEEPermissionTests
     [Fact]
     public void Contracts_module_and_its_dependencies_load()
     {
-        var modules = new List<Type> { typeof(EquipmentEEApplicationContractsModule) };
-        for (var i = 0; i < modules.Count; i++)
-        {
-            Assert.IsAssignableFrom<AbpModule>(Activator.CreateInstance(modules[i]));
-            modules.AddRange(modules[i].GetCustomAttribute<DependsOnAttribute>()?.DependedTypes ?? []);
-        }
-        Assert.Contains(typeof(EquipmentEEDomainSharedModule), modules);
+        var dependencies = typeof(EquipmentEEApplicationContractsModule).GetCustomAttribute<DependsOnAttribute>()!.DependedTypes;
+        Assert.Contains(typeof(EquipmentEEDomainSharedModule), dependencies);
+        Assert.All(dependencies.Prepend(typeof(EquipmentEEApplicationContractsModule)), type => Assert.IsAssignableFrom<AbpModule>(Activator.CreateInstance(type)));
     }
 }

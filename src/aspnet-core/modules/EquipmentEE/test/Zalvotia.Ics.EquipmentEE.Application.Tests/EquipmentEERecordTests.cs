@@ -12,23 +12,23 @@ using static Zalvotia.Ics.EquipmentEE.Enums.EquipmentEEDirection;
 
 namespace Zalvotia.Ics.EquipmentEE;
 
-public class EquipmentEERecordTests : IDisposable
+public class EquipmentEERecordTests
 {
-    private readonly SqliteConnection _connection = new("Data Source=:memory:");
     private readonly Guid _groupId = Guid.NewGuid();
     private readonly EquipmentEEAppInfoAppService _appInfo;
     private readonly EquipmentEERecordAppService _records;
 
     public EquipmentEERecordTests()
     {
-        _connection.Open();
-        var db = new EquipmentEEDbContext(new DbContextOptionsBuilder<EquipmentEEDbContext>().UseSqlite(_connection).Options);
+        var connection = new SqliteConnection("Data Source=:memory:");
+        connection.Open();
+        var db = new EquipmentEEDbContext(new DbContextOptionsBuilder<EquipmentEEDbContext>().UseSqlite(connection).Options);
         db.Database.EnsureCreated();
         var inClient = Client("in-1", In, _groupId);
         db.AddRange(inClient, Client("out-1", Out, _groupId), Client("in-2", In, Guid.NewGuid()),
-            new EquipmentEEInfo { Id = Guid.NewGuid(), Name = "Drill", Type = "Tool", Operation = "Repair", QrUrl = "qr://drill" },
-            new EquipmentEEInfo { Id = Guid.NewGuid(), Name = "Saw", Type = "Tool", Operation = "Cut", QrUrl = "qr://saw" },
-            new EquipmentEERecord { Id = Guid.NewGuid(), ClientId = inClient.Id, Name = "Saw", Direction = In, RecordTime = DateTime.Now.AddDays(-1) });
+            new EquipmentEEInfo { Name = "Drill", QrUrl = "qr://drill" },
+            new EquipmentEEInfo { Name = "Saw", Type = "Tool", Operation = "Cut", QrUrl = "qr://saw" },
+            new EquipmentEERecord { ClientId = inClient.Id, Name = "Saw", Direction = In, RecordTime = DateTime.Now.AddDays(-1) });
         db.SaveChanges();
         _appInfo = new EquipmentEEAppInfoAppService(db);
         _records = new EquipmentEERecordAppService(db);
@@ -36,8 +36,6 @@ public class EquipmentEERecordTests : IDisposable
 
     private static EquipmentEEClient Client(string code, Enums.EquipmentEEDirection direction, Guid groupId) =>
         new() { Id = Guid.NewGuid(), Name = code, Code = code, Direction = direction, GroupId = groupId };
-
-    public void Dispose() => _connection.Dispose();
 
     [Fact]
     public async Task Scans_are_recorded_with_the_client_direction_and_the_info_fields()

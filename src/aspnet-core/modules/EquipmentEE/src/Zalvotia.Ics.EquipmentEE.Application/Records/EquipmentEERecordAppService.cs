@@ -2,7 +2,6 @@ using Zalvotia.Ics.EquipmentEE.EntityFrameworkCore;
 using Zalvotia.Ics.EquipmentEE.Enums;
 using Zalvotia.Ics.EquipmentEE.Records.Dtos;
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Dynamic.Core;
 using System.Threading.Tasks;
@@ -36,7 +35,7 @@ public class EquipmentEERecordAppService(EquipmentEEDbContext dbContext) : IEqui
         var items = await query
             .OrderBy(string.IsNullOrWhiteSpace(input.Sorting) ? "RecordTime desc" : input.Sorting)
             .Skip(input.SkipCount).Take(input.MaxResultCount).ToListAsync();
-        return new PagedResultDto<EquipmentEERecordDto>(totalCount, items.Adapt<List<EquipmentEERecordDto>>());
+        return new PagedResultDto<EquipmentEERecordDto>(totalCount, items.Adapt<EquipmentEERecordDto[]>());
     }
 
     public async Task<EquipmentEERecordCountDto> GetTodayCountAsync(Guid groupId)
