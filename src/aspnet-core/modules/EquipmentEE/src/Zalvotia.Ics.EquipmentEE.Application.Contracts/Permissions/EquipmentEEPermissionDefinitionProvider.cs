@@ -10,18 +10,18 @@ public class EquipmentEEPermissionDefinitionProvider : PermissionDefinitionProvi
     {
         var myGroup = context.AddGroup(EquipmentEEPermissions.GroupName, L("Permission:EquipmentEE"));
 
-        var eEClientPermission = myGroup.AddPermission(EquipmentEEPermissions.EquipmentEEClient.Default, L("Permission:EquipmentEEClient"));
-        eEClientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Create, L("Permission:Create"));
-        eEClientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Update, L("Permission:Update"));
-        eEClientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Delete, L("Permission:Delete"));
+        var clientPermission = myGroup.AddPermission(EquipmentEEPermissions.EquipmentEEClient.Default, L("Permission:EquipmentEEClient"));
+        clientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Create, L("Permission:Create"));
+        clientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Update, L("Permission:Update"));
+        clientPermission.AddChild(EquipmentEEPermissions.EquipmentEEClient.Delete, L("Permission:Delete"));
 
         myGroup.AddPermission(EquipmentEEPermissions.EquipmentEEInfo.Default, L("Permission:EquipmentEEInfo"));
         myGroup.AddPermission(EquipmentEEPermissions.EquipmentEERecord.Default, L("Permission:EquipmentEERecord"));
 
-        var eEClientGroupPermission = myGroup.AddPermission(EquipmentEEPermissions.EquipmentEEClientGroup.Default, L("Permission:EquipmentEEClientGroup"));
-        eEClientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Create, L("Permission:Create"));
-        eEClientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Update, L("Permission:Update"));
-        eEClientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Delete, L("Permission:Delete"));
+        var clientGroupPermission = myGroup.AddPermission(EquipmentEEPermissions.EquipmentEEClientGroup.Default, L("Permission:EquipmentEEClientGroup"));
+        clientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Create, L("Permission:Create"));
+        clientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Update, L("Permission:Update"));
+        clientGroupPermission.AddChild(EquipmentEEPermissions.EquipmentEEClientGroup.Delete, L("Permission:Delete"));
     }
 
     private static LocalizableString L(string name)
